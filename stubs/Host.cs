@@ -1,6 +1,5 @@
 // Stand-in for the phone platform: plays Forms.Init, then opens the app's main page.
 using System;
-using System.Linq;
 using System.Reflection;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
