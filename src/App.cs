@@ -8,10 +8,8 @@ namespace Xamarin_Triggers
     {
         public static Page GetMainPage()
         {
-            MainView _mainView = new MainView();
-
             // Wrapping the page in a navigation frame lets it push further pages.
-            return new NavigationPage(_mainView);
+            return new NavigationPage(new MainView());
         }
     }
 }
